@@ -1,0 +1,27 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace MarginCalculator {
+
+[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+public partial class MainWindow : System.Windows.Window {
+
+	public MainWindow() => InitializeComponent();
+
+	private void TextBox_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs e)
+	{
+
+	}
+
+	private void Button_Click(System.Object sender, System.Windows.RoutedEventArgs e)
+	{
+		// Both boxes are read and parsed as doubles on each click; profit is price minus cost.
+		TextBox3.Text = Conversions.ToString(Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text));
+		// Margin is profit divided by the selling price, as a fraction: price 100 and cost 60 give
+		// 0.4.
+		TextBox4.Text = Conversions.ToString((Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text)) / Conversions.ToDouble(Textbox1.Text));
+	}
+}
+}
