@@ -17,11 +17,19 @@ public partial class MainWindow : System.Windows.Window {
 
 	private void Button_Click(System.Object sender, System.Windows.RoutedEventArgs e)
 	{
-		// Both boxes are read and parsed as doubles on each click; profit is price minus cost.
-		TextBox3.Text = Conversions.ToString(Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text));
-		// Margin is profit divided by the selling price, as a fraction: price 100 and cost 60 give
-		// 0.4.
-		TextBox4.Text = Conversions.ToString((Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text)) / Conversions.ToDouble(Textbox1.Text));
+		try
+		{
+			// Both boxes are read and parsed as doubles on each click; profit is price minus cost.
+			TextBox3.Text = Conversions.ToString(Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text));
+			// Margin is profit divided by the selling price, as a fraction: price 100 and cost 60 give
+			// 0.4.
+			TextBox4.Text = Conversions.ToString((Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text)) / Conversions.ToDouble(Textbox1.Text));
+		}
+		catch (InvalidCastException)
+		{
+			// An empty or non-numeric Price or Cost can't be converted: say so instead of crashing.
+			MessageBox.Show("Type a number in Price and in Cost.");
+		}
 	}
 }
 }
