@@ -20,10 +20,10 @@ public partial class MainWindow : System.Windows.Window {
 		try
 		{
 			// Both boxes are read and parsed as doubles on each click; profit is price minus cost.
-			TextBox3.Text = Conversions.ToString(Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text));
+			ProfitTextBox.Text = Conversions.ToString(Conversions.ToDouble(PriceTextBox.Text) - Conversions.ToDouble(CostTextBox.Text));
 			// Margin is profit divided by the selling price, as a fraction: price 100 and cost 60 give
 			// 0.4.
-			TextBox4.Text = Conversions.ToString((Conversions.ToDouble(Textbox1.Text) - Conversions.ToDouble(TextBox2.Text)) / Conversions.ToDouble(Textbox1.Text));
+			MarginTextBox.Text = Conversions.ToString((Conversions.ToDouble(PriceTextBox.Text) - Conversions.ToDouble(CostTextBox.Text)) / Conversions.ToDouble(PriceTextBox.Text));
 		}
 		catch (InvalidCastException)
 		{
